@@ -62,3 +62,16 @@ namespace velritor.RfcConnector
         RfcServer CreateRfcServer();
     }
 }
+
+namespace velritor.RfcConnector
+{
+    /// <summary>
+    /// Coclass interface: new ConnectorCtrl() creates a ConnectorCtrlClass.
+    /// </summary>
+    [ComImport]
+    [Guid("1231A5C9-054E-4282-8C25-FA8926561474")]
+    [CoClass(typeof(ConnectorCtrlClass))]
+    public interface ConnectorCtrl : IConnectorCtrl
+    {
+    }
+}

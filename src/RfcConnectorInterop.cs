@@ -285,4 +285,190 @@ namespace velritor.RfcConnector{
 		[DispId(41)]
 		void About();
 	}
+
+	[Guid("7D150756-7E3C-4515-B62D-5B5D127187CF")]
+	[CoClass(typeof(BSPApplicationClass))]
+	[ComImport]
+	public interface BSPApplication : IBSPApplication
+	{
+	}
+
+	[Guid("E637A76F-8012-4F0D-BAF2-5DB5B6103709")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IBSPParameters
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(2)]
+		void Add([MarshalAs(UnmanagedType.Interface), In] BSPParameter inItem);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(3)]
+		void Remove([MarshalAs(UnmanagedType.Struct), In] object inIndex);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(4)]
+		void RemoveAll();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(5)]
+		bool HasKey([MarshalAs(UnmanagedType.BStr), In] string key);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(19)]
+		void AddParameter([MarshalAs(UnmanagedType.BStr), In] string name, [MarshalAs(UnmanagedType.BStr), In] string value = "");
+	}
+
+	[Guid("E637A76F-8012-4F0D-BAF2-5DB5B6103709")]
+	[CoClass(typeof(BSPParametersClass))]
+	[ComImport]
+	public interface BSPParameters : IBSPParameters
+	{
+	}
+
+	[Guid("88E1884F-5E07-41DD-AB2D-24B464E0A889")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IFunctionCall
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(20)]
+		void RaiseException([MarshalAs(UnmanagedType.BStr), In] string exception, [MarshalAs(UnmanagedType.BStr), In] string Message = "");
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		[DispId(21)]
+		void GetException([MarshalAs(UnmanagedType.BStr), Out] out string exception, [MarshalAs(UnmanagedType.BStr), Out] out string Message);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(23)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXML();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(24)]
+		void FromXML([MarshalAs(UnmanagedType.BStr), In] string xml);
+	}
+
+	[Guid("88E1884F-5E07-41DD-AB2D-24B464E0A889")]
+	[CoClass(typeof(FunctionCallClass))]
+	[ComImport]
+	public interface FunctionCall : IFunctionCall
+	{
+	}
+
+	[Guid("45A0EA47-8C1C-4F42-8C88-D6730F87A8E7")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IFunctionCalls
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(2)]
+		bool HasKey([MarshalAs(UnmanagedType.BStr), In] string key);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		[DispId(6)]
+		void AddFunction([MarshalAs(UnmanagedType.Interface)] FunctionCall fn);
+	}
+
+	[Guid("45A0EA47-8C1C-4F42-8C88-D6730F87A8E7")]
+	[CoClass(typeof(FunctionCallsClass))]
+	[ComImport]
+	public interface FunctionCalls : IFunctionCalls
+	{
+	}
+
+	[Guid("B1526421-994B-422A-AD9C-72B5CDADD5DA")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IStringList
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		void Add([In][MarshalAs(UnmanagedType.BStr)] string Item);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		void Remove([In] int index);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void RemoveAll();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		int IndexOf([In][MarshalAs(UnmanagedType.BStr)] string Item);
+		[DispId(-4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+	}
+
+	[Guid("B1526421-994B-422A-AD9C-72B5CDADD5DA")]
+	[CoClass(typeof(StringListClass))]
+	[ComImport]
+	public interface StringList : IStringList
+	{
+	}
+
+	[Guid("F771780C-17A3-4900-B6D7-2A88D1068C87")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface ITableReader
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10)]
+		void Read([In] int Count, [In] int startAt);
+	}
+
+	[Guid("F771780C-17A3-4900-B6D7-2A88D1068C87")]
+	[CoClass(typeof(TableReaderClass))]
+	[ComImport]
+	public interface TableReader : ITableReader
+	{
+	}
+
+	/// <summary>
+	/// The sessions and the RFC server are handed out by the connector control; their events are
+	/// reached through the event interfaces that they derive from.
+	/// </summary>
+	[Guid("425D646B-A81C-4372-9FCC-4AD6924B187F")]
+	[ComImport]
+	public interface RfcSession : _SessionEvents_Event
+	{
+	}
+
+	[Guid("8FBBC3A6-B758-4EDF-A486-1EBD4DACD06A")]
+	[ComImport]
+	public interface SoapSession : _SessionEvents_Event
+	{
+	}
+
+	[Guid("37959CB7-C898-4F5B-8B90-38437F9E3A56")]
+	[ComImport]
+	public interface RfcServer : _RfcServerEvents_Event
+	{
+	}
+
+	[Guid("DF87D3FA-D525-41D9-8C30-5D053EAF71B3")]
+	[ComImport]
+	public interface BSPParameter
+	{
+	}
+
+	[Guid("C80C164B-40B5-4849-9DC7-856ADC86A578")]
+	[ComImport]
+	public interface RfcServerLogonInfo
+	{
+	}
+
+	[Guid("3D7AF7BA-9005-4679-851A-EFE157C13254")]
+	[ComImport]
+	public interface RfcServerErrorInfo
+	{
+	}
+
+	[Guid("B0519A5D-DFC0-44A5-AB65-77ADE0C3206A")]
+	[ComImport]
+	public interface RfcTransactionInfo
+	{
+	}
 }
