@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using velritor.RfcConnector;
 using Xunit;
 
 namespace velritor.RfcConnector.Tests
