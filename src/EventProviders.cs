@@ -30,23 +30,7 @@ namespace velritor.RfcConnector {
         /// </summary>
         private void Init() {
             IConnectionPoint tempConnectionPoint = null;
-            Guid tempGuid = new Guid(new byte[] {
-                        208,
-                        37,
-                        232,
-                        218,
-                        238,
-                        13,
-                        111,
-                        73,
-                        135,
-                        217,
-                        253,
-                        70,
-                        252,
-                        219,
-                        48,
-                        217});
+            Guid tempGuid = typeof(_RfcServerEvents).GUID;
             // This call turns a failure HRESULT into an exception. If the container exposes no
             // connection point for this Guid, the add that called Init throws and nothing is
             // advised.
@@ -538,23 +522,7 @@ namespace velritor.RfcConnector {
         /// </summary>
         private void Init() {
             IConnectionPoint tempConnectionPoint = null;
-            Guid tempGuid = new Guid(new byte[] {
-                        172,
-                        99,
-                        1,
-                        188,
-                        244,
-                        79,
-                        78,
-                        71,
-                        132,
-                        33,
-                        188,
-                        243,
-                        53,
-                        203,
-                        125,
-                        47});
+            Guid tempGuid = typeof(_SessionEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
