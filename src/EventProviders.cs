@@ -55,13 +55,11 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _RfcServerEvents_SinkHelper eventSinkHelper = new _RfcServerEvents_SinkHelper();
-                int tempCookie = 0;
                 // Every handler gets its own sink and its own Advise, so each handler is a
                 // separate subscription with its own cookie. No sink is shared between handlers or
                 // between events.
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
                 // The cookie is kept because Unadvise needs it to end this subscription.
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_IncomingCallDelegate = eventHandler;
                 // The sink is listed only after Advise succeeds. If Advise throws, nothing is
                 // recorded and the lock is still released by the finally block.
@@ -85,7 +83,6 @@ namespace velritor.RfcConnector {
                 // that state does nothing.
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _RfcServerEvents_SinkHelper eventSinkHelper = ((_RfcServerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -95,7 +92,7 @@ namespace velritor.RfcConnector {
                             // handler that was never added, or a null one, leaves everything
                             // unchanged.
                             if (((eventSinkHelper.m_IncomingCallDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_IncomingCallDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_IncomingCallDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 // This unadvises with the cookie saved at add time, so only this
                                 // sink's subscription ends and the other handlers keep receiving
@@ -140,9 +137,7 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _RfcServerEvents_SinkHelper eventSinkHelper = new _RfcServerEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_LogonDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -160,7 +155,6 @@ namespace velritor.RfcConnector {
                 int index = 0;
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _RfcServerEvents_SinkHelper eventSinkHelper = ((_RfcServerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -168,7 +162,7 @@ namespace velritor.RfcConnector {
                             // is set, so the same delegate added under another event is never
                             // removed here.
                             if (((eventSinkHelper.m_LogonDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_LogonDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_LogonDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((eventSinkCount <= 1)) {
@@ -200,9 +194,7 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _RfcServerEvents_SinkHelper eventSinkHelper = new _RfcServerEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_ServerErrorDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -220,14 +212,13 @@ namespace velritor.RfcConnector {
                 int index = 0;
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _RfcServerEvents_SinkHelper eventSinkHelper = ((_RfcServerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only sinks carrying a ServerError delegate are candidates. Removing
                             // the last sink of any kind releases the shared connection point.
                             if (((eventSinkHelper.m_ServerErrorDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_ServerErrorDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_ServerErrorDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((eventSinkCount <= 1)) {
@@ -260,9 +251,7 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _RfcServerEvents_SinkHelper eventSinkHelper = new _RfcServerEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_TransactionCheckDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -280,13 +269,12 @@ namespace velritor.RfcConnector {
                 int index = 0;
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _RfcServerEvents_SinkHelper eventSinkHelper = ((_RfcServerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Matching is limited to sinks made by add_TransactionCheck.
                             if (((eventSinkHelper.m_TransactionCheckDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_TransactionCheckDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_TransactionCheckDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((eventSinkCount <= 1)) {
@@ -317,9 +305,7 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _RfcServerEvents_SinkHelper eventSinkHelper = new _RfcServerEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_TransactionCommitDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -337,13 +323,12 @@ namespace velritor.RfcConnector {
                 int index = 0;
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _RfcServerEvents_SinkHelper eventSinkHelper = ((_RfcServerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Matching is limited to sinks made by add_TransactionCommit.
                             if (((eventSinkHelper.m_TransactionCommitDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_TransactionCommitDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_TransactionCommitDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((eventSinkCount <= 1)) {
@@ -374,9 +359,7 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _RfcServerEvents_SinkHelper eventSinkHelper = new _RfcServerEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_TransactionRollbackDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -394,13 +377,12 @@ namespace velritor.RfcConnector {
                 int index = 0;
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _RfcServerEvents_SinkHelper eventSinkHelper = ((_RfcServerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Matching is limited to sinks made by add_TransactionRollback.
                             if (((eventSinkHelper.m_TransactionRollbackDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_TransactionRollbackDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_TransactionRollbackDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((eventSinkCount <= 1)) {
@@ -431,9 +413,7 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _RfcServerEvents_SinkHelper eventSinkHelper = new _RfcServerEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_TransactionConfirmDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -451,13 +431,12 @@ namespace velritor.RfcConnector {
                 int index = 0;
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _RfcServerEvents_SinkHelper eventSinkHelper = ((_RfcServerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Matching is limited to sinks made by add_TransactionConfirm.
                             if (((eventSinkHelper.m_TransactionConfirmDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_TransactionConfirmDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_TransactionConfirmDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if ((eventSinkCount <= 1)) {
@@ -540,11 +519,9 @@ namespace velritor.RfcConnector {
                     this.Init();
                 }
                 _SessionEvents_SinkHelper eventSinkHelper = new _SessionEvents_SinkHelper();
-                int tempCookie = 0;
                 // Each CallFinished handler gets its own sink and cookie, so removing one handler
                 // leaves the others advised.
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_CallFinishedDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -562,12 +539,11 @@ namespace velritor.RfcConnector {
                 int index = 0;
                 if ((m_aEventSinkHelpers != null)) {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
-                    index = 0;
                     if ((0 < eventSinkCount)) {
                         do {
                             _SessionEvents_SinkHelper eventSinkHelper = ((_SessionEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((eventSinkHelper.m_CallFinishedDelegate != null) 
-                                        && ((bool)(eventSinkHelper.m_CallFinishedDelegate.Equals(eventHandler))))) {
+                                        && eventSinkHelper.m_CallFinishedDelegate.Equals(eventHandler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 // The count was read before removal, so this is true only when the
